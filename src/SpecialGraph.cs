@@ -15,19 +15,28 @@ namespace Test1
             SolidBrush sb = new SolidBrush(Color.Black);
             Font f = new Font("Arial", 12);
             PointF p = new PointF(0, 0);
-            foreach (char c in text)
+            try
             {
-                // 刷新画布
-                myGraph.Clear(Color.White);
-                // Every character is drawn at the origin onto the same cleared canvas, so no
-                // earlier glyph remains.
-                myGraph.DrawString(c.ToString(), f, sb, p);
-                // 打印
-                Pint(ref btm, space, symbol);
-                // 清空屏幕
-                System.Console.Clear();
+                foreach (char c in text)
+                {
+                    // 刷新画布
+                    myGraph.Clear(Color.White);
+                    // Every character is drawn at the origin onto the same cleared canvas, so no
+                    // earlier glyph remains.
+                    myGraph.DrawString(c.ToString(), f, sb, p);
+                    // 打印
+                    Pint(ref btm, space, symbol);
+                    // 清空屏幕
+                    System.Console.Clear();
+                }
             }
-            myGraph.Dispose();
+            finally
+            {
+                myGraph.Dispose();
+                sb.Dispose();
+                f.Dispose();
+                btm.Dispose();
+            }
         }
 
         /// <summary>
