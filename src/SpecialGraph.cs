@@ -25,7 +25,7 @@ namespace Test1
                     // earlier glyph remains.
                     myGraph.DrawString(c.ToString(), f, sb, p);
                     // 打印
-                    Pint(ref btm, space, symbol);
+                    Print(ref btm, space, symbol);
                     // 清空屏幕
                     System.Console.Clear();
                 }
@@ -42,7 +42,7 @@ namespace Test1
         /// <summary>
         /// 打印一个字符
         /// </summary>
-        private void Pint(ref Bitmap bm, char space, char symbol)
+        private void Print(ref Bitmap bm, char space, char symbol)
         {
             // 逐个打印
             for (int y = 0; y < bm.Height; y++)
